@@ -8,7 +8,7 @@ namespace RegularExpressions
     public partial class Form1 : Form
     {
         //Email Regex
-        string email = @"^\w+@[a-zA-Z_]+?\.[a-zA-Z]{2,3}$";
+        string email = @"^\w+(\.\w+)*@([a-zA-Z0-9_\-]+\.)+[a-zA-Z]{2,}$";
         /// <summary>
         /// Dashes are required: "555-123-4567" passes, "155-123-4567" fails.
         /// </summary>

@@ -66,6 +66,7 @@ namespace RegularExpressions.Tests
 
         [Theory]
         [InlineData("rd_email", "joe@example.com", "joe@example")]
+        [InlineData("rd_email", "first.last@mail.example-1.info", "first.last@mail")]
         [InlineData("rd_phon", "555-123-4567", "155-123-4567")]
         [InlineData("rd_url", "example.com", "example.xyz")]
         [InlineData("rd_num", "12345", "12a45")]
