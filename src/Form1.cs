@@ -31,9 +31,7 @@ namespace RegularExpressions
         private bool Check(string text, string expression)
         {
             //create regex
-            Regex ex = new Regex(expression);
-            bool chk = ex.IsMatch(text);
-            return chk;
+            return new Regex(expression).IsMatch(text);
 
         }
 
