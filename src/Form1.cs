@@ -39,39 +39,39 @@ namespace RegularExpressions
         {
             // Stays false if no button is checked; no pattern matches empty text, so it shows
             // "Invalid".
-            bool flag = false;
+            bool valid = false;
             if (rd_alpha.Checked)
             {
-                flag = Check(txt.Text, alpha);
+                valid = Check(txt.Text, alpha);
             }
             else if (rd_email.Checked)
             {
-                flag = Check(txt.Text, email);
+                valid = Check(txt.Text, email);
 
             } else if (rd_num.Checked)
             {
-                flag = Check(txt.Text, num);
+                valid = Check(txt.Text, num);
 
             } else if (rd_num_alpha.Checked)
             {
-                flag = Check(txt.Text, alphaNum);
+                valid = Check(txt.Text, alphaNum);
 
             } else if (rd_pass.Checked)
             {
-                flag = Check(txt.Text, strongPass);
+                valid = Check(txt.Text, strongPass);
 
             } else if (rd_phon.Checked)
             {
-                flag = Check(txt.Text, phone);
+                valid = Check(txt.Text, phone);
 
             }else if (rd_url.Checked)
             {
-                flag = Check(txt.Text, url);
+                valid = Check(txt.Text, url);
 
             }
 
-            lb_val.ForeColor = flag? Color.Green : Color.Red;
-            lb_val.Text = flag ? "Valid Input" : "Invalid";
+            lb_val.ForeColor = valid? Color.Green : Color.Red;
+            lb_val.Text = valid ? "Valid Input" : "Invalid";
         }
 
         /// <summary>
