@@ -110,7 +110,7 @@ namespace RegularExpressions
             this.rd_email.TabStop = true;
             this.rd_email.Text = "Email";
             this.rd_email.UseVisualStyleBackColor = true;
-            this.rd_email.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_email.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_pass
             // 
@@ -122,7 +122,7 @@ namespace RegularExpressions
             this.rd_pass.TabStop = true;
             this.rd_pass.Text = "Strong Password";
             this.rd_pass.UseVisualStyleBackColor = true;
-            this.rd_pass.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_pass.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_num_alpha
             // 
@@ -134,7 +134,7 @@ namespace RegularExpressions
             this.rd_num_alpha.TabStop = true;
             this.rd_num_alpha.Text = "Alpha Numeric";
             this.rd_num_alpha.UseVisualStyleBackColor = true;
-            this.rd_num_alpha.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_num_alpha.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_alpha
             // 
@@ -146,7 +146,7 @@ namespace RegularExpressions
             this.rd_alpha.TabStop = true;
             this.rd_alpha.Text = "Alpha";
             this.rd_alpha.UseVisualStyleBackColor = true;
-            this.rd_alpha.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_alpha.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_num
             // 
@@ -158,7 +158,7 @@ namespace RegularExpressions
             this.rd_num.TabStop = true;
             this.rd_num.Text = "Numeric";
             this.rd_num.UseVisualStyleBackColor = true;
-            this.rd_num.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_num.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_phon
             // 
@@ -170,7 +170,7 @@ namespace RegularExpressions
             this.rd_phon.TabStop = true;
             this.rd_phon.Text = "Phone Number";
             this.rd_phon.UseVisualStyleBackColor = true;
-            this.rd_phon.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_phon.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // rd_url
             // 
@@ -182,7 +182,7 @@ namespace RegularExpressions
             this.rd_url.TabStop = true;
             this.rd_url.Text = "URL";
             this.rd_url.UseVisualStyleBackColor = true;
-            this.rd_url.CheckedChanged += new System.EventHandler(this.rd_pass_CheckedChanged);
+            this.rd_url.CheckedChanged += new System.EventHandler(this.rd_CheckedChanged);
             // 
             // Form1
             // 

@@ -78,7 +78,7 @@ namespace RegularExpressions
         /// All seven radio buttons' CheckedChanged events are wired here, so switching the kind
         /// re-checks the current text.
         /// </summary>
-        private void rd_pass_CheckedChanged(object sender, EventArgs e)
+        private void rd_CheckedChanged(object sender, EventArgs e)
         {
             Check();
         }
